@@ -80,8 +80,7 @@ public class LuaFramework_EnglineVersionWrap
 		L.RegConstant("VER_64", 64.0);
 		L.RegConstant("VER_65", 65.0);
 		L.RegConstant("VER_66", 66.0);
-		// VER_67 is not registered, so a script reading it gets nil rather than 67; keep the gap
-		// in mind when adding or renumbering entries.
+		L.RegConstant("VER_67", 67.0);
 		L.RegConstant("VER_68", 68.0);
 		L.RegConstant("VER_69", 69.0);
 		L.RegConstant("VER_70", 70.0);

@@ -44,14 +44,11 @@ namespace LuaFramework
         }
 
         /// <summary>
-        /// Replaces the current map: the old map is disposed before the new XML is parsed, so a
-        /// parse failure leaves curMapNode pointing at a disposed map.
+        /// Replaces the current map: the new XML is parsed first and the old map is disposed only
+        /// once that succeeded, so a parse failure leaves the current map as it was.
         /// </summary>
         public void LoadMap( uint mapId,TextAsset textAsset )
         {
-            if ( curMapNode != null)
-                curMapNode.map.Dispose();
-
             Map map = new Map();
             {
                 XmlDocument doc = new XmlDocument();
@@ -63,9 +60,19 @@ namespace LuaFramework
 
                 map.LoadXML(element);
 
+                if ( curMapNode != null)
+                {
+                    curMapNode.map.Dispose();
+                    m_maps.Remove(curMapNode.mapId);
+                }
+
                 curMapNode = new MapNode();
                 curMapNode.mapId = mapId;
                 curMapNode.map = map;
+
+                UMap umap = new UMap();
+                umap.map = map;
+                m_maps[mapId] = umap;
             }
             // MapLoaded is only set after parsing succeeds; if LoadXml or LoadXML throws, it keeps
             // its previous value.
@@ -77,9 +84,6 @@ namespace LuaFramework
         /// </summary>
         public void LoadOtherMap(uint mapId, TextAsset textAsset)
         {
-            if (preMapNode != null)
-                preMapNode.map.Dispose();
-
             Map map = new Map();
             {
                 XmlDocument doc = new XmlDocument();
@@ -89,9 +93,19 @@ namespace LuaFramework
 
                 map.LoadXML(element);
 
+                if (preMapNode != null)
+                {
+                    preMapNode.map.Dispose();
+                    m_maps.Remove(preMapNode.mapId);
+                }
+
                 preMapNode = new MapNode();
                 preMapNode.mapId = mapId;
                 preMapNode.map = map;
+
+                UMap umap = new UMap();
+                umap.map = map;
+                m_maps[mapId] = umap;
             }
         }
 
@@ -104,6 +118,7 @@ namespace LuaFramework
             if (null != curMapNode && curMapNode.mapId == mapId)
             {
                 curMapNode.map.Dispose();
+                m_maps.Remove(mapId);
                 curMapNode = null;
                 MapLoaded = false;
             }

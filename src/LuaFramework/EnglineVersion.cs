@@ -1,0 +1,9 @@
+namespace LuaFramework
+{
+    /// <summary>
+    /// Engine version numbers; its wrap registers the VER_n constants for scripts.
+    /// </summary>
+    public class EnglineVersion
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace LuaFramework
+{
+    /// <summary>
+    /// A state machine of the game, made by GameMachineManager.CreateMachine.
+    /// </summary>
+    public class GameStateMachine
+    {
+    }
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Base type of every manager on the GameManager object.
+/// </summary>
+public class Manager : Base
+{
+}
