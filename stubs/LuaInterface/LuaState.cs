@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using System.Text;
 using KeraLua;
 
 namespace LuaInterface
@@ -71,6 +72,7 @@ return M, setmetatable({}, {__mode = 'v'}), class, setbase, regfunc, regvar";
 		public LuaState()
 		{
 			lua = new Lua(true);
+			lua.Encoding = Encoding.UTF8;
 			states[lua.Handle] = this;
 			Main = this;
 			collect = Collect;
