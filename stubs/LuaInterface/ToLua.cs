@@ -163,7 +163,6 @@ namespace LuaInterface
 			if (!TypeChecker.CheckType(L, idx, type)) throw ArgError(l, idx, type.FullName);
 			if (type == typeof(string)) return ToString(L, idx);
 			if (type == typeof(Vector2)) return new Vector2(Field(l, idx, "x"), Field(l, idx, "y"));
-			if (type == typeof(Vector3)) return ToVector3(L, idx);
 			return ToObject(L, idx);
 		}
 

@@ -25,15 +25,10 @@ namespace UnityEngine
 			}
 		}
 
+		// Only GameObjects are instantiated by the project's code.
 		public static Object Instantiate(Object original)
 		{
-			if (original is GameObject)
-			{
-				return new GameObject(original.name + "(Clone)");
-			}
-			Object o = (Object)original.MemberwiseClone();
-			o.name = original.name + "(Clone)";
-			return o;
+			return new GameObject(original.name + "(Clone)");
 		}
 
 		// A destroyed object equals null, as in Unity; Equals stays by reference.
