@@ -30,6 +30,11 @@ public static class Program
 
 	public static int Main(string[] args)
 	{
+		if (args.Length == 0)
+		{
+			Console.Error.WriteLine("usage: Example script.lua");
+			return 1;
+		}
 		using (LuaState L = Setup())
 		{
 			try

@@ -58,11 +58,14 @@ public class AssetTests : LuaTest
 	public void LoadItemHandsATextAssetToLoadMap()
 	{
 		Asset("maps/m1.xml", "<map/>");
+		Asset("maps/bom.xml", "\uFEFF<map/>");
 		Run("""
 			local h = LuaFramework.AssetDataHelper.getInstance()
 			assert(rawequal(h, LuaFramework.AssetDataHelper.getInstance()))
 			h:LoadItem("maps", "m1", function(a) asset = a; mapMgr:LoadMap(1, a) end)
 			assert(mapMgr.MapLoaded and mapMgr:MapByScene(1) ~= nil)
+			h:LoadItem("maps", "bom", function(a) mapMgr:LoadOtherMap(2, a) end)
+			assert(mapMgr:MapByScene(2) ~= nil)
 			""");
 		Assert.IsType<TextAsset>(L["asset"]);
 	}

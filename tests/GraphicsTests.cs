@@ -52,6 +52,7 @@ public class GraphicsTests : LuaTest
 	{
 		Assert.Null(Call(@"local ok, err = pcall(G.DrawTexture, rect, tex, 1, 2, 3)
 			assert(not ok and err:find('invalid arguments to method: UnityEngine.Graphics.DrawTexture', 1, true), err)
+			assert(not pcall(G.DrawMeshInstancedIndirect, mesh, 0, mat, {center = 1, size = 2}, nil))
 			assert(G.activeColorBuffer ~= nil and not pcall(function() G.activeColorBuffer = G.activeColorBuffer end))"));
 	}
 

@@ -29,6 +29,19 @@ public class MapTests : LuaTest
 			mapMgr:ClearMap(1)
 			assert(mapMgr:CurMap() == nil and not mapMgr.MapLoaded and mapMgr:MapByScene(1) == nil)
 			assert(rawequal(mapMgr:MapByScene(2), o))
+			-- a map that goes removes its own id only, not the other node's map of that id
+			mapMgr:LoadMap(3, a)
+			mapMgr:LoadOtherMap(3, b)
+			local p = mapMgr:MapByScene(3)
+			mapMgr:ClearMap(3)
+			assert(rawequal(mapMgr:MapByScene(3), p))
+			mapMgr:LoadMap(3, a)
+			mapMgr:LoadOtherMap(4, b)
+			assert(rawequal(mapMgr:MapByScene(3), mapMgr:CurMap()))
+			mapMgr:LoadOtherMap(3, b)
+			p = mapMgr:MapByScene(3)
+			mapMgr:LoadMap(5, a)
+			assert(rawequal(mapMgr:MapByScene(3), p))
 			""");
 	}
 

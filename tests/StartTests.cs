@@ -48,6 +48,7 @@ public class StartTests : LuaTest
 		{
 			Assert.Equal(0, Program.Main(new[] { fine }));
 			Assert.Equal(1, Program.Main(new[] { bad }));
+			Assert.Equal(1, Program.Main(new string[0]));
 		}
 		finally
 		{
@@ -57,5 +58,6 @@ public class StartTests : LuaTest
 		}
 		Assert.Equal("3 nil", File.ReadAllText(output));
 		Assert.Contains("boom in script", stderr.ToString());
+		Assert.Contains("usage:", stderr.ToString());
 	}
 }

@@ -63,7 +63,8 @@ namespace LuaFramework
                 if ( curMapNode != null)
                 {
                     curMapNode.map.Dispose();
-                    m_maps.Remove(curMapNode.mapId);
+                    if (MapByScene(curMapNode.mapId) == curMapNode.map)
+                        m_maps.Remove(curMapNode.mapId);
                 }
 
                 curMapNode = new MapNode();
@@ -96,7 +97,8 @@ namespace LuaFramework
                 if (preMapNode != null)
                 {
                     preMapNode.map.Dispose();
-                    m_maps.Remove(preMapNode.mapId);
+                    if (MapByScene(preMapNode.mapId) == preMapNode.map)
+                        m_maps.Remove(preMapNode.mapId);
                 }
 
                 preMapNode = new MapNode();
@@ -118,7 +120,8 @@ namespace LuaFramework
             if (null != curMapNode && curMapNode.mapId == mapId)
             {
                 curMapNode.map.Dispose();
-                m_maps.Remove(mapId);
+                if (MapByScene(mapId) == curMapNode.map)
+                    m_maps.Remove(mapId);
                 curMapNode = null;
                 MapLoaded = false;
             }

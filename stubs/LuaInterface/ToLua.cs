@@ -169,6 +169,8 @@ namespace LuaInterface
 		static float Field(Lua l, int idx, string name)
 		{
 			idx = l.AbsIndex(idx);
+			// Raw reads of a value that is no table would crash the host, not raise.
+			if (!l.IsTable(idx)) throw new LuaException($"table with field '{name}' expected, got {l.TypeName(l.Type(idx))}");
 			l.PushString(name);
 			l.RawGet(idx);
 			float value = (float)l.ToNumber(-1);

@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine (not the real engine): objects, game objects and components.
 using System.Collections.Generic;
+using System.IO;
 using System.Text;
 
 namespace UnityEngine
@@ -118,7 +119,8 @@ namespace UnityEngine
 		internal TextAsset(byte[] bytes)
 		{
 			this.bytes = bytes;
-			text = Encoding.UTF8.GetString(bytes);
+			// A byte order mark is no part of the text.
+			text = new StreamReader(new MemoryStream(bytes), Encoding.UTF8).ReadToEnd();
 		}
 
 		public string text { get; }
