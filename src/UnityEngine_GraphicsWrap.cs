@@ -114,11 +114,11 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Mesh mesh2 = (UnityEngine.Mesh)ToLua.ToObject(L, 1);
 				// Vector3 and Quaternion are read with ToLua's dedicated converters, while the
 				// Matrix4x4 is unboxed from ToObject.
-				Vector3 vector = ToLua.ToVector3(L, 2);
+				Vector3 position = ToLua.ToVector3(L, 2);
 				Quaternion rotation = ToLua.ToQuaternion(L, 3);
 				UnityEngine.Material material2 = (UnityEngine.Material)ToLua.ToObject(L, 4);
 				int layer2 = (int)LuaDLL.lua_tonumber(L, 5);
-				UnityEngine.Graphics.DrawMesh(mesh2, vector, rotation, material2, layer2);
+				UnityEngine.Graphics.DrawMesh(mesh2, position, rotation, material2, layer2);
 				result = 0;
 			}
 			else if (num == 5 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Matrix4x4), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera)))
@@ -145,12 +145,12 @@ public class UnityEngine_GraphicsWrap
 			else if (num == 6 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera)))
 			{
 				UnityEngine.Mesh mesh5 = (UnityEngine.Mesh)ToLua.ToObject(L, 1);
-				Vector3 vector2 = ToLua.ToVector3(L, 2);
+				Vector3 position2 = ToLua.ToVector3(L, 2);
 				Quaternion rotation2 = ToLua.ToQuaternion(L, 3);
 				UnityEngine.Material material5 = (UnityEngine.Material)ToLua.ToObject(L, 4);
 				int layer5 = (int)LuaDLL.lua_tonumber(L, 5);
 				UnityEngine.Camera camera3 = (UnityEngine.Camera)ToLua.ToObject(L, 6);
-				UnityEngine.Graphics.DrawMesh(mesh5, vector2, rotation2, material5, layer5, camera3);
+				UnityEngine.Graphics.DrawMesh(mesh5, position2, rotation2, material5, layer5, camera3);
 				result = 0;
 			}
 			else if (num == 7 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Matrix4x4), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock)))
@@ -168,13 +168,13 @@ public class UnityEngine_GraphicsWrap
 			else if (num == 7 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int)))
 			{
 				UnityEngine.Mesh mesh7 = (UnityEngine.Mesh)ToLua.ToObject(L, 1);
-				Vector3 vector3 = ToLua.ToVector3(L, 2);
+				Vector3 position3 = ToLua.ToVector3(L, 2);
 				Quaternion rotation3 = ToLua.ToQuaternion(L, 3);
 				UnityEngine.Material material7 = (UnityEngine.Material)ToLua.ToObject(L, 4);
 				int layer7 = (int)LuaDLL.lua_tonumber(L, 5);
 				UnityEngine.Camera camera5 = (UnityEngine.Camera)ToLua.ToObject(L, 6);
 				int submeshIndex3 = (int)LuaDLL.lua_tonumber(L, 7);
-				UnityEngine.Graphics.DrawMesh(mesh7, vector3, rotation3, material7, layer7, camera5, submeshIndex3);
+				UnityEngine.Graphics.DrawMesh(mesh7, position3, rotation3, material7, layer7, camera5, submeshIndex3);
 				result = 0;
 			}
 			else if (num == 8 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Matrix4x4), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(bool)))
@@ -198,14 +198,14 @@ public class UnityEngine_GraphicsWrap
 			else if (num == 8 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock)))
 			{
 				UnityEngine.Mesh mesh9 = (UnityEngine.Mesh)ToLua.ToObject(L, 1);
-				Vector3 vector4 = ToLua.ToVector3(L, 2);
+				Vector3 position4 = ToLua.ToVector3(L, 2);
 				Quaternion rotation4 = ToLua.ToQuaternion(L, 3);
 				UnityEngine.Material material9 = (UnityEngine.Material)ToLua.ToObject(L, 4);
 				int layer9 = (int)LuaDLL.lua_tonumber(L, 5);
 				UnityEngine.Camera camera7 = (UnityEngine.Camera)ToLua.ToObject(L, 6);
 				int submeshIndex5 = (int)LuaDLL.lua_tonumber(L, 7);
 				UnityEngine.MaterialPropertyBlock properties3 = (UnityEngine.MaterialPropertyBlock)ToLua.ToObject(L, 8);
-				UnityEngine.Graphics.DrawMesh(mesh9, vector4, rotation4, material9, layer9, camera7, submeshIndex5, properties3);
+				UnityEngine.Graphics.DrawMesh(mesh9, position4, rotation4, material9, layer9, camera7, submeshIndex5, properties3);
 				result = 0;
 			}
 			else if (num == 8 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Matrix4x4), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(UnityEngine.Rendering.ShadowCastingMode)))
@@ -242,7 +242,7 @@ public class UnityEngine_GraphicsWrap
 			else if (num == 9 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(bool)))
 			{
 				UnityEngine.Mesh mesh12 = (UnityEngine.Mesh)ToLua.ToObject(L, 1);
-				Vector3 vector5 = ToLua.ToVector3(L, 2);
+				Vector3 position5 = ToLua.ToVector3(L, 2);
 				Quaternion rotation5 = ToLua.ToQuaternion(L, 3);
 				UnityEngine.Material material12 = (UnityEngine.Material)ToLua.ToObject(L, 4);
 				int layer12 = (int)LuaDLL.lua_tonumber(L, 5);
@@ -250,7 +250,7 @@ public class UnityEngine_GraphicsWrap
 				int submeshIndex8 = (int)LuaDLL.lua_tonumber(L, 7);
 				UnityEngine.MaterialPropertyBlock properties6 = (UnityEngine.MaterialPropertyBlock)ToLua.ToObject(L, 8);
 				bool receiveShadows2 = LuaDLL.lua_toboolean(L, 9);
-				UnityEngine.Graphics.DrawMesh(mesh12, vector5, rotation5, material12, layer12, camera10, submeshIndex8, properties6, receiveShadows2);
+				UnityEngine.Graphics.DrawMesh(mesh12, position5, rotation5, material12, layer12, camera10, submeshIndex8, properties6, receiveShadows2);
 				result = 0;
 			}
 			else if (num == 9 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Matrix4x4), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(UnityEngine.Rendering.ShadowCastingMode), typeof(bool)))
@@ -270,7 +270,7 @@ public class UnityEngine_GraphicsWrap
 			else if (num == 9 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(UnityEngine.Rendering.ShadowCastingMode)))
 			{
 				UnityEngine.Mesh mesh14 = (UnityEngine.Mesh)ToLua.ToObject(L, 1);
-				Vector3 vector6 = ToLua.ToVector3(L, 2);
+				Vector3 position6 = ToLua.ToVector3(L, 2);
 				Quaternion rotation6 = ToLua.ToQuaternion(L, 3);
 				UnityEngine.Material material14 = (UnityEngine.Material)ToLua.ToObject(L, 4);
 				int layer14 = (int)LuaDLL.lua_tonumber(L, 5);
@@ -278,7 +278,7 @@ public class UnityEngine_GraphicsWrap
 				int submeshIndex10 = (int)LuaDLL.lua_tonumber(L, 7);
 				UnityEngine.MaterialPropertyBlock properties8 = (UnityEngine.MaterialPropertyBlock)ToLua.ToObject(L, 8);
 				UnityEngine.Rendering.ShadowCastingMode castShadows5 = (UnityEngine.Rendering.ShadowCastingMode)ToLua.ToObject(L, 9);
-				UnityEngine.Graphics.DrawMesh(mesh14, vector6, rotation6, material14, layer14, camera12, submeshIndex10, properties8, castShadows5);
+				UnityEngine.Graphics.DrawMesh(mesh14, position6, rotation6, material14, layer14, camera12, submeshIndex10, properties8, castShadows5);
 				result = 0;
 			}
 			else if (num == 10 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Matrix4x4), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(bool), typeof(bool), typeof(bool)))
@@ -299,7 +299,7 @@ public class UnityEngine_GraphicsWrap
 			else if (num == 10 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(bool), typeof(bool)))
 			{
 				UnityEngine.Mesh mesh16 = (UnityEngine.Mesh)ToLua.ToObject(L, 1);
-				Vector3 vector7 = ToLua.ToVector3(L, 2);
+				Vector3 position7 = ToLua.ToVector3(L, 2);
 				Quaternion rotation7 = ToLua.ToQuaternion(L, 3);
 				UnityEngine.Material material16 = (UnityEngine.Material)ToLua.ToObject(L, 4);
 				int layer16 = (int)LuaDLL.lua_tonumber(L, 5);
@@ -308,13 +308,13 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.MaterialPropertyBlock properties10 = (UnityEngine.MaterialPropertyBlock)ToLua.ToObject(L, 8);
 				bool receiveShadows5 = LuaDLL.lua_toboolean(L, 9);
 				bool useLightProbes2 = LuaDLL.lua_toboolean(L, 10);
-				UnityEngine.Graphics.DrawMesh(mesh16, vector7, rotation7, material16, layer16, camera14, submeshIndex12, properties10, receiveShadows5, useLightProbes2);
+				UnityEngine.Graphics.DrawMesh(mesh16, position7, rotation7, material16, layer16, camera14, submeshIndex12, properties10, receiveShadows5, useLightProbes2);
 				result = 0;
 			}
 			else if (num == 10 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(UnityEngine.Rendering.ShadowCastingMode), typeof(bool)))
 			{
 				UnityEngine.Mesh mesh17 = (UnityEngine.Mesh)ToLua.ToObject(L, 1);
-				Vector3 vector8 = ToLua.ToVector3(L, 2);
+				Vector3 position8 = ToLua.ToVector3(L, 2);
 				Quaternion rotation8 = ToLua.ToQuaternion(L, 3);
 				UnityEngine.Material material17 = (UnityEngine.Material)ToLua.ToObject(L, 4);
 				int layer17 = (int)LuaDLL.lua_tonumber(L, 5);
@@ -323,7 +323,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.MaterialPropertyBlock properties11 = (UnityEngine.MaterialPropertyBlock)ToLua.ToObject(L, 8);
 				UnityEngine.Rendering.ShadowCastingMode castShadows7 = (UnityEngine.Rendering.ShadowCastingMode)ToLua.ToObject(L, 9);
 				bool receiveShadows6 = LuaDLL.lua_toboolean(L, 10);
-				UnityEngine.Graphics.DrawMesh(mesh17, vector8, rotation8, material17, layer17, camera15, submeshIndex13, properties11, castShadows7, receiveShadows6);
+				UnityEngine.Graphics.DrawMesh(mesh17, position8, rotation8, material17, layer17, camera15, submeshIndex13, properties11, castShadows7, receiveShadows6);
 				result = 0;
 			}
 			else if (num == 10 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Matrix4x4), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(UnityEngine.Transform)))
@@ -361,7 +361,7 @@ public class UnityEngine_GraphicsWrap
 				// From 11 arguments on, the expected types are passed as an explicit array. The
 				// matching rule is the same as in the shorter arms.
 				UnityEngine.Mesh mesh19 = (UnityEngine.Mesh)ToLua.ToObject(L, 1);
-				Vector3 vector9 = ToLua.ToVector3(L, 2);
+				Vector3 position9 = ToLua.ToVector3(L, 2);
 				Quaternion rotation9 = ToLua.ToQuaternion(L, 3);
 				UnityEngine.Material material19 = (UnityEngine.Material)ToLua.ToObject(L, 4);
 				int layer19 = (int)LuaDLL.lua_tonumber(L, 5);
@@ -371,7 +371,7 @@ public class UnityEngine_GraphicsWrap
 				bool castShadows9 = LuaDLL.lua_toboolean(L, 9);
 				bool receiveShadows8 = LuaDLL.lua_toboolean(L, 10);
 				bool useLightProbes3 = LuaDLL.lua_toboolean(L, 11);
-				UnityEngine.Graphics.DrawMesh(mesh19, vector9, rotation9, material19, layer19, camera17, submeshIndex15, properties13, castShadows9, receiveShadows8, useLightProbes3);
+				UnityEngine.Graphics.DrawMesh(mesh19, position9, rotation9, material19, layer19, camera17, submeshIndex15, properties13, castShadows9, receiveShadows8, useLightProbes3);
 				result = 0;
 			}
 			else if (num == 11 && TypeChecker.CheckTypes(L, 1, new Type[]
@@ -390,7 +390,7 @@ public class UnityEngine_GraphicsWrap
 			}))
 			{
 				UnityEngine.Mesh mesh20 = (UnityEngine.Mesh)ToLua.ToObject(L, 1);
-				Vector3 vector10 = ToLua.ToVector3(L, 2);
+				Vector3 position10 = ToLua.ToVector3(L, 2);
 				Quaternion rotation10 = ToLua.ToQuaternion(L, 3);
 				UnityEngine.Material material20 = (UnityEngine.Material)ToLua.ToObject(L, 4);
 				int layer20 = (int)LuaDLL.lua_tonumber(L, 5);
@@ -400,7 +400,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Rendering.ShadowCastingMode castShadows10 = (UnityEngine.Rendering.ShadowCastingMode)ToLua.ToObject(L, 9);
 				bool receiveShadows9 = LuaDLL.lua_toboolean(L, 10);
 				UnityEngine.Transform probeAnchor2 = (UnityEngine.Transform)ToLua.ToObject(L, 11);
-				UnityEngine.Graphics.DrawMesh(mesh20, vector10, rotation10, material20, layer20, camera18, submeshIndex16, properties14, castShadows10, receiveShadows9, probeAnchor2);
+				UnityEngine.Graphics.DrawMesh(mesh20, position10, rotation10, material20, layer20, camera18, submeshIndex16, properties14, castShadows10, receiveShadows9, probeAnchor2);
 				result = 0;
 			}
 			else if (num == 11 && TypeChecker.CheckTypes(L, 1, new Type[]
@@ -449,7 +449,7 @@ public class UnityEngine_GraphicsWrap
 			}))
 			{
 				UnityEngine.Mesh mesh22 = (UnityEngine.Mesh)ToLua.ToObject(L, 1);
-				Vector3 vector11 = ToLua.ToVector3(L, 2);
+				Vector3 position11 = ToLua.ToVector3(L, 2);
 				Quaternion rotation11 = ToLua.ToQuaternion(L, 3);
 				UnityEngine.Material material22 = (UnityEngine.Material)ToLua.ToObject(L, 4);
 				int layer22 = (int)LuaDLL.lua_tonumber(L, 5);
@@ -460,7 +460,7 @@ public class UnityEngine_GraphicsWrap
 				bool receiveShadows11 = LuaDLL.lua_toboolean(L, 10);
 				UnityEngine.Transform probeAnchor4 = (UnityEngine.Transform)ToLua.ToObject(L, 11);
 				bool useLightProbes5 = LuaDLL.lua_toboolean(L, 12);
-				UnityEngine.Graphics.DrawMesh(mesh22, vector11, rotation11, material22, layer22, camera20, submeshIndex18, properties16, castShadows12, receiveShadows11, probeAnchor4, useLightProbes5);
+				UnityEngine.Graphics.DrawMesh(mesh22, position11, rotation11, material22, layer22, camera20, submeshIndex18, properties16, castShadows12, receiveShadows11, probeAnchor4, useLightProbes5);
 				result = 0;
 			}
 			else
