@@ -55,7 +55,6 @@ public class UnityEngine_GraphicsWrap
 	{
 		// Each callback returns the number of values it left on the Lua stack: 0 after a void
 		// engine call, and 1 when a result was pushed.
-		int result;
 		try
 		{
 			int num = LuaDLL.lua_gettop(L);
@@ -65,11 +64,11 @@ public class UnityEngine_GraphicsWrap
 			{
 				UnityEngine.Graphics o = new UnityEngine.Graphics();
 				ToLua.PushObject(L, o);
-				result = 1;
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to ctor method: UnityEngine.Graphics.New");
+				return LuaDLL.luaL_throw(L, "invalid arguments to ctor method: UnityEngine.Graphics.New");
 			}
 		}
 		catch (Exception e)
@@ -77,15 +76,13 @@ public class UnityEngine_GraphicsWrap
 			// Any managed exception thrown by an argument reader or the engine call is turned into
 			// a Lua error here. This keeps it from unwinding through the native Lua frames that
 			// invoked the callback, and every callback below ends the same way.
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int DrawMesh(IntPtr L)
 	{
-		int result;
 		try
 		{
 			int num = LuaDLL.lua_gettop(L);
@@ -104,7 +101,7 @@ public class UnityEngine_GraphicsWrap
 				// same way.
 				int layer = (int)LuaDLL.lua_tonumber(L, 4);
 				UnityEngine.Graphics.DrawMesh(mesh, matrix, material, layer);
-				result = 0;
+				return 0;
 			}
 			else if (num == 5 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(UnityEngine.Material), typeof(int)))
 			{
@@ -119,7 +116,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Material material2 = (UnityEngine.Material)ToLua.ToObject(L, 4);
 				int layer2 = (int)LuaDLL.lua_tonumber(L, 5);
 				UnityEngine.Graphics.DrawMesh(mesh2, position, rotation, material2, layer2);
-				result = 0;
+				return 0;
 			}
 			else if (num == 5 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Matrix4x4), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera)))
 			{
@@ -129,7 +126,7 @@ public class UnityEngine_GraphicsWrap
 				int layer3 = (int)LuaDLL.lua_tonumber(L, 4);
 				UnityEngine.Camera camera = (UnityEngine.Camera)ToLua.ToObject(L, 5);
 				UnityEngine.Graphics.DrawMesh(mesh3, matrix2, material3, layer3, camera);
-				result = 0;
+				return 0;
 			}
 			else if (num == 6 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Matrix4x4), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int)))
 			{
@@ -140,7 +137,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Camera camera2 = (UnityEngine.Camera)ToLua.ToObject(L, 5);
 				int submeshIndex = (int)LuaDLL.lua_tonumber(L, 6);
 				UnityEngine.Graphics.DrawMesh(mesh4, matrix3, material4, layer4, camera2, submeshIndex);
-				result = 0;
+				return 0;
 			}
 			else if (num == 6 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera)))
 			{
@@ -151,7 +148,7 @@ public class UnityEngine_GraphicsWrap
 				int layer5 = (int)LuaDLL.lua_tonumber(L, 5);
 				UnityEngine.Camera camera3 = (UnityEngine.Camera)ToLua.ToObject(L, 6);
 				UnityEngine.Graphics.DrawMesh(mesh5, position2, rotation2, material5, layer5, camera3);
-				result = 0;
+				return 0;
 			}
 			else if (num == 7 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Matrix4x4), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock)))
 			{
@@ -163,7 +160,7 @@ public class UnityEngine_GraphicsWrap
 				int submeshIndex2 = (int)LuaDLL.lua_tonumber(L, 6);
 				UnityEngine.MaterialPropertyBlock properties = (UnityEngine.MaterialPropertyBlock)ToLua.ToObject(L, 7);
 				UnityEngine.Graphics.DrawMesh(mesh6, matrix4, material6, layer6, camera4, submeshIndex2, properties);
-				result = 0;
+				return 0;
 			}
 			else if (num == 7 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int)))
 			{
@@ -175,7 +172,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Camera camera5 = (UnityEngine.Camera)ToLua.ToObject(L, 6);
 				int submeshIndex3 = (int)LuaDLL.lua_tonumber(L, 7);
 				UnityEngine.Graphics.DrawMesh(mesh7, position3, rotation3, material7, layer7, camera5, submeshIndex3);
-				result = 0;
+				return 0;
 			}
 			else if (num == 8 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Matrix4x4), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(bool)))
 			{
@@ -193,7 +190,7 @@ public class UnityEngine_GraphicsWrap
 				// reads it with Lua truthiness.
 				bool castShadows = LuaDLL.lua_toboolean(L, 8);
 				UnityEngine.Graphics.DrawMesh(mesh8, matrix5, material8, layer8, camera6, submeshIndex4, properties2, castShadows);
-				result = 0;
+				return 0;
 			}
 			else if (num == 8 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock)))
 			{
@@ -206,7 +203,7 @@ public class UnityEngine_GraphicsWrap
 				int submeshIndex5 = (int)LuaDLL.lua_tonumber(L, 7);
 				UnityEngine.MaterialPropertyBlock properties3 = (UnityEngine.MaterialPropertyBlock)ToLua.ToObject(L, 8);
 				UnityEngine.Graphics.DrawMesh(mesh9, position4, rotation4, material9, layer9, camera7, submeshIndex5, properties3);
-				result = 0;
+				return 0;
 			}
 			else if (num == 8 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Matrix4x4), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(UnityEngine.Rendering.ShadowCastingMode)))
 			{
@@ -221,7 +218,7 @@ public class UnityEngine_GraphicsWrap
 				// entered only when slot 8 checked as a ShadowCastingMode, so the cast matches.
 				UnityEngine.Rendering.ShadowCastingMode castShadows2 = (UnityEngine.Rendering.ShadowCastingMode)ToLua.ToObject(L, 8);
 				UnityEngine.Graphics.DrawMesh(mesh10, matrix6, material10, layer10, camera8, submeshIndex6, properties4, castShadows2);
-				result = 0;
+				return 0;
 			}
 			else if (num == 9 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Matrix4x4), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(bool), typeof(bool)))
 			{
@@ -237,7 +234,7 @@ public class UnityEngine_GraphicsWrap
 				bool castShadows3 = LuaDLL.lua_toboolean(L, 8);
 				bool receiveShadows = LuaDLL.lua_toboolean(L, 9);
 				UnityEngine.Graphics.DrawMesh(mesh11, matrix7, material11, layer11, camera9, submeshIndex7, properties5, castShadows3, receiveShadows);
-				result = 0;
+				return 0;
 			}
 			else if (num == 9 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(bool)))
 			{
@@ -251,7 +248,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.MaterialPropertyBlock properties6 = (UnityEngine.MaterialPropertyBlock)ToLua.ToObject(L, 8);
 				bool receiveShadows2 = LuaDLL.lua_toboolean(L, 9);
 				UnityEngine.Graphics.DrawMesh(mesh12, position5, rotation5, material12, layer12, camera10, submeshIndex8, properties6, receiveShadows2);
-				result = 0;
+				return 0;
 			}
 			else if (num == 9 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Matrix4x4), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(UnityEngine.Rendering.ShadowCastingMode), typeof(bool)))
 			{
@@ -265,7 +262,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Rendering.ShadowCastingMode castShadows4 = (UnityEngine.Rendering.ShadowCastingMode)ToLua.ToObject(L, 8);
 				bool receiveShadows3 = LuaDLL.lua_toboolean(L, 9);
 				UnityEngine.Graphics.DrawMesh(mesh13, matrix8, material13, layer13, camera11, submeshIndex9, properties7, castShadows4, receiveShadows3);
-				result = 0;
+				return 0;
 			}
 			else if (num == 9 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(UnityEngine.Rendering.ShadowCastingMode)))
 			{
@@ -279,7 +276,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.MaterialPropertyBlock properties8 = (UnityEngine.MaterialPropertyBlock)ToLua.ToObject(L, 8);
 				UnityEngine.Rendering.ShadowCastingMode castShadows5 = (UnityEngine.Rendering.ShadowCastingMode)ToLua.ToObject(L, 9);
 				UnityEngine.Graphics.DrawMesh(mesh14, position6, rotation6, material14, layer14, camera12, submeshIndex10, properties8, castShadows5);
-				result = 0;
+				return 0;
 			}
 			else if (num == 10 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Matrix4x4), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(bool), typeof(bool), typeof(bool)))
 			{
@@ -294,7 +291,7 @@ public class UnityEngine_GraphicsWrap
 				bool receiveShadows4 = LuaDLL.lua_toboolean(L, 9);
 				bool useLightProbes = LuaDLL.lua_toboolean(L, 10);
 				UnityEngine.Graphics.DrawMesh(mesh15, matrix9, material15, layer15, camera13, submeshIndex11, properties9, castShadows6, receiveShadows4, useLightProbes);
-				result = 0;
+				return 0;
 			}
 			else if (num == 10 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(bool), typeof(bool)))
 			{
@@ -309,7 +306,7 @@ public class UnityEngine_GraphicsWrap
 				bool receiveShadows5 = LuaDLL.lua_toboolean(L, 9);
 				bool useLightProbes2 = LuaDLL.lua_toboolean(L, 10);
 				UnityEngine.Graphics.DrawMesh(mesh16, position7, rotation7, material16, layer16, camera14, submeshIndex12, properties10, receiveShadows5, useLightProbes2);
-				result = 0;
+				return 0;
 			}
 			else if (num == 10 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(UnityEngine.Rendering.ShadowCastingMode), typeof(bool)))
 			{
@@ -324,7 +321,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Rendering.ShadowCastingMode castShadows7 = (UnityEngine.Rendering.ShadowCastingMode)ToLua.ToObject(L, 9);
 				bool receiveShadows6 = LuaDLL.lua_toboolean(L, 10);
 				UnityEngine.Graphics.DrawMesh(mesh17, position8, rotation8, material17, layer17, camera15, submeshIndex13, properties11, castShadows7, receiveShadows6);
-				result = 0;
+				return 0;
 			}
 			else if (num == 10 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Matrix4x4), typeof(UnityEngine.Material), typeof(int), typeof(UnityEngine.Camera), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(UnityEngine.Transform)))
 			{
@@ -341,7 +338,7 @@ public class UnityEngine_GraphicsWrap
 				bool receiveShadows7 = LuaDLL.lua_toboolean(L, 9);
 				UnityEngine.Transform probeAnchor = (UnityEngine.Transform)ToLua.ToObject(L, 10);
 				UnityEngine.Graphics.DrawMesh(mesh18, matrix10, material18, layer18, camera16, submeshIndex14, properties12, castShadows8, receiveShadows7, probeAnchor);
-				result = 0;
+				return 0;
 			}
 			else if (num == 11 && TypeChecker.CheckTypes(L, 1, new Type[]
 			{
@@ -372,7 +369,7 @@ public class UnityEngine_GraphicsWrap
 				bool receiveShadows8 = LuaDLL.lua_toboolean(L, 10);
 				bool useLightProbes3 = LuaDLL.lua_toboolean(L, 11);
 				UnityEngine.Graphics.DrawMesh(mesh19, position9, rotation9, material19, layer19, camera17, submeshIndex15, properties13, castShadows9, receiveShadows8, useLightProbes3);
-				result = 0;
+				return 0;
 			}
 			else if (num == 11 && TypeChecker.CheckTypes(L, 1, new Type[]
 			{
@@ -401,7 +398,7 @@ public class UnityEngine_GraphicsWrap
 				bool receiveShadows9 = LuaDLL.lua_toboolean(L, 10);
 				UnityEngine.Transform probeAnchor2 = (UnityEngine.Transform)ToLua.ToObject(L, 11);
 				UnityEngine.Graphics.DrawMesh(mesh20, position10, rotation10, material20, layer20, camera18, submeshIndex16, properties14, castShadows10, receiveShadows9, probeAnchor2);
-				result = 0;
+				return 0;
 			}
 			else if (num == 11 && TypeChecker.CheckTypes(L, 1, new Type[]
 			{
@@ -430,7 +427,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Transform probeAnchor3 = (UnityEngine.Transform)ToLua.ToObject(L, 10);
 				bool useLightProbes4 = LuaDLL.lua_toboolean(L, 11);
 				UnityEngine.Graphics.DrawMesh(mesh21, matrix11, material21, layer21, camera19, submeshIndex17, properties15, castShadows11, receiveShadows10, probeAnchor3, useLightProbes4);
-				result = 0;
+				return 0;
 			}
 			else if (num == 12 && TypeChecker.CheckTypes(L, 1, new Type[]
 			{
@@ -461,27 +458,25 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Transform probeAnchor4 = (UnityEngine.Transform)ToLua.ToObject(L, 11);
 				bool useLightProbes5 = LuaDLL.lua_toboolean(L, 12);
 				UnityEngine.Graphics.DrawMesh(mesh22, position11, rotation11, material22, layer22, camera20, submeshIndex18, properties16, castShadows12, receiveShadows11, probeAnchor4, useLightProbes5);
-				result = 0;
+				return 0;
 			}
 			else
 			{
 				// This is reached when no arm matches both the count and the slot types, including
 				// any count below 4 or above 12. The message names the method so the script can
 				// tell which call was rejected.
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.DrawMesh");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.DrawMesh");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int DrawProcedural(IntPtr L)
 	{
-		int result;
 		try
 		{
 			int num = LuaDLL.lua_gettop(L);
@@ -492,7 +487,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.MeshTopology topology = (UnityEngine.MeshTopology)ToLua.ToObject(L, 1);
 				int vertexCount = (int)LuaDLL.lua_tonumber(L, 2);
 				UnityEngine.Graphics.DrawProcedural(topology, vertexCount);
-				result = 0;
+				return 0;
 			}
 			else if (num == 3 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.MeshTopology), typeof(int), typeof(int)))
 			{
@@ -502,24 +497,22 @@ public class UnityEngine_GraphicsWrap
 				// count is called.
 				int instanceCount = (int)LuaDLL.lua_tonumber(L, 3);
 				UnityEngine.Graphics.DrawProcedural(topology2, vertexCount2, instanceCount);
-				result = 0;
+				return 0;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.DrawProcedural");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.DrawProcedural");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int DrawProceduralIndirect(IntPtr L)
 	{
-		int result;
 		try
 		{
 			int num = LuaDLL.lua_gettop(L);
@@ -530,7 +523,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.MeshTopology topology = (UnityEngine.MeshTopology)ToLua.ToObject(L, 1);
 				UnityEngine.ComputeBuffer bufferWithArgs = (UnityEngine.ComputeBuffer)ToLua.ToObject(L, 2);
 				UnityEngine.Graphics.DrawProceduralIndirect(topology, bufferWithArgs);
-				result = 0;
+				return 0;
 			}
 			else if (num == 3 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.MeshTopology), typeof(UnityEngine.ComputeBuffer), typeof(int)))
 			{
@@ -540,24 +533,22 @@ public class UnityEngine_GraphicsWrap
 				// its fraction.
 				int argsOffset = (int)LuaDLL.lua_tonumber(L, 3);
 				UnityEngine.Graphics.DrawProceduralIndirect(topology2, bufferWithArgs2, argsOffset);
-				result = 0;
+				return 0;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.DrawProceduralIndirect");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.DrawProceduralIndirect");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int DrawMeshInstanced(IntPtr L)
 	{
-		int result;
 		try
 		{
 			int num = LuaDLL.lua_gettop(L);
@@ -572,7 +563,7 @@ public class UnityEngine_GraphicsWrap
 				// straight from ToObject.
 				UnityEngine.Matrix4x4[] matrices = ToLua.CheckObjectArray<UnityEngine.Matrix4x4>(L, 4);
 				UnityEngine.Graphics.DrawMeshInstanced(mesh, submeshIndex, material, matrices);
-				result = 0;
+				return 0;
 			}
 			else if (num == 4 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(int), typeof(UnityEngine.Material), typeof(List<UnityEngine.Matrix4x4>)))
 			{
@@ -581,7 +572,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Material material2 = (UnityEngine.Material)ToLua.ToObject(L, 3);
 				List<UnityEngine.Matrix4x4> matrices2 = (List<UnityEngine.Matrix4x4>)ToLua.ToObject(L, 4);
 				UnityEngine.Graphics.DrawMeshInstanced(mesh2, submeshIndex2, material2, matrices2);
-				result = 0;
+				return 0;
 			}
 			else if (num == 5 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(int), typeof(UnityEngine.Material), typeof(UnityEngine.Matrix4x4[]), typeof(int)))
 			{
@@ -593,7 +584,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Matrix4x4[] matrices3 = ToLua.CheckObjectArray<UnityEngine.Matrix4x4>(L, 4);
 				int count = (int)LuaDLL.lua_tonumber(L, 5);
 				UnityEngine.Graphics.DrawMeshInstanced(mesh3, submeshIndex3, material3, matrices3, count);
-				result = 0;
+				return 0;
 			}
 			else if (num == 5 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(int), typeof(UnityEngine.Material), typeof(List<UnityEngine.Matrix4x4>), typeof(UnityEngine.MaterialPropertyBlock)))
 			{
@@ -606,7 +597,7 @@ public class UnityEngine_GraphicsWrap
 				List<UnityEngine.Matrix4x4> matrices4 = (List<UnityEngine.Matrix4x4>)ToLua.ToObject(L, 4);
 				UnityEngine.MaterialPropertyBlock properties = (UnityEngine.MaterialPropertyBlock)ToLua.ToObject(L, 5);
 				UnityEngine.Graphics.DrawMeshInstanced(mesh4, submeshIndex4, material4, matrices4, properties);
-				result = 0;
+				return 0;
 			}
 			else if (num == 6 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(int), typeof(UnityEngine.Material), typeof(List<UnityEngine.Matrix4x4>), typeof(UnityEngine.MaterialPropertyBlock), typeof(UnityEngine.Rendering.ShadowCastingMode)))
 			{
@@ -617,7 +608,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.MaterialPropertyBlock properties2 = (UnityEngine.MaterialPropertyBlock)ToLua.ToObject(L, 5);
 				UnityEngine.Rendering.ShadowCastingMode castShadows = (UnityEngine.Rendering.ShadowCastingMode)ToLua.ToObject(L, 6);
 				UnityEngine.Graphics.DrawMeshInstanced(mesh5, submeshIndex5, material5, matrices5, properties2, castShadows);
-				result = 0;
+				return 0;
 			}
 			else if (num == 6 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(int), typeof(UnityEngine.Material), typeof(UnityEngine.Matrix4x4[]), typeof(int), typeof(UnityEngine.MaterialPropertyBlock)))
 			{
@@ -628,7 +619,7 @@ public class UnityEngine_GraphicsWrap
 				int count2 = (int)LuaDLL.lua_tonumber(L, 5);
 				UnityEngine.MaterialPropertyBlock properties3 = (UnityEngine.MaterialPropertyBlock)ToLua.ToObject(L, 6);
 				UnityEngine.Graphics.DrawMeshInstanced(mesh6, submeshIndex6, material6, matrices6, count2, properties3);
-				result = 0;
+				return 0;
 			}
 			else if (num == 7 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(int), typeof(UnityEngine.Material), typeof(List<UnityEngine.Matrix4x4>), typeof(UnityEngine.MaterialPropertyBlock), typeof(UnityEngine.Rendering.ShadowCastingMode), typeof(bool)))
 			{
@@ -640,7 +631,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Rendering.ShadowCastingMode castShadows2 = (UnityEngine.Rendering.ShadowCastingMode)ToLua.ToObject(L, 6);
 				bool receiveShadows = LuaDLL.lua_toboolean(L, 7);
 				UnityEngine.Graphics.DrawMeshInstanced(mesh7, submeshIndex7, material7, matrices7, properties4, castShadows2, receiveShadows);
-				result = 0;
+				return 0;
 			}
 			else if (num == 7 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(int), typeof(UnityEngine.Material), typeof(UnityEngine.Matrix4x4[]), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(UnityEngine.Rendering.ShadowCastingMode)))
 			{
@@ -652,7 +643,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.MaterialPropertyBlock properties5 = (UnityEngine.MaterialPropertyBlock)ToLua.ToObject(L, 6);
 				UnityEngine.Rendering.ShadowCastingMode castShadows3 = (UnityEngine.Rendering.ShadowCastingMode)ToLua.ToObject(L, 7);
 				UnityEngine.Graphics.DrawMeshInstanced(mesh8, submeshIndex8, material8, matrices8, count3, properties5, castShadows3);
-				result = 0;
+				return 0;
 			}
 			else if (num == 8 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(int), typeof(UnityEngine.Material), typeof(UnityEngine.Matrix4x4[]), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(UnityEngine.Rendering.ShadowCastingMode), typeof(bool)))
 			{
@@ -665,7 +656,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Rendering.ShadowCastingMode castShadows4 = (UnityEngine.Rendering.ShadowCastingMode)ToLua.ToObject(L, 7);
 				bool receiveShadows2 = LuaDLL.lua_toboolean(L, 8);
 				UnityEngine.Graphics.DrawMeshInstanced(mesh9, submeshIndex9, material9, matrices9, count4, properties6, castShadows4, receiveShadows2);
-				result = 0;
+				return 0;
 			}
 			else if (num == 8 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(int), typeof(UnityEngine.Material), typeof(List<UnityEngine.Matrix4x4>), typeof(UnityEngine.MaterialPropertyBlock), typeof(UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(int)))
 			{
@@ -681,7 +672,7 @@ public class UnityEngine_GraphicsWrap
 				bool receiveShadows3 = LuaDLL.lua_toboolean(L, 7);
 				int layer = (int)LuaDLL.lua_tonumber(L, 8);
 				UnityEngine.Graphics.DrawMeshInstanced(mesh10, submeshIndex10, material10, matrices10, properties7, castShadows5, receiveShadows3, layer);
-				result = 0;
+				return 0;
 			}
 			else if (num == 9 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(int), typeof(UnityEngine.Material), typeof(UnityEngine.Matrix4x4[]), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(int)))
 			{
@@ -695,7 +686,7 @@ public class UnityEngine_GraphicsWrap
 				bool receiveShadows4 = LuaDLL.lua_toboolean(L, 8);
 				int layer2 = (int)LuaDLL.lua_tonumber(L, 9);
 				UnityEngine.Graphics.DrawMeshInstanced(mesh11, submeshIndex11, material11, matrices11, count5, properties8, castShadows6, receiveShadows4, layer2);
-				result = 0;
+				return 0;
 			}
 			else if (num == 9 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(int), typeof(UnityEngine.Material), typeof(List<UnityEngine.Matrix4x4>), typeof(UnityEngine.MaterialPropertyBlock), typeof(UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(int), typeof(UnityEngine.Camera)))
 			{
@@ -709,7 +700,7 @@ public class UnityEngine_GraphicsWrap
 				int layer3 = (int)LuaDLL.lua_tonumber(L, 8);
 				UnityEngine.Camera camera = (UnityEngine.Camera)ToLua.ToObject(L, 9);
 				UnityEngine.Graphics.DrawMeshInstanced(mesh12, submeshIndex12, material12, matrices12, properties9, castShadows7, receiveShadows5, layer3, camera);
-				result = 0;
+				return 0;
 			}
 			else if (num == 10 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(int), typeof(UnityEngine.Material), typeof(UnityEngine.Matrix4x4[]), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(int), typeof(UnityEngine.Camera)))
 			{
@@ -724,24 +715,22 @@ public class UnityEngine_GraphicsWrap
 				int layer4 = (int)LuaDLL.lua_tonumber(L, 9);
 				UnityEngine.Camera camera2 = (UnityEngine.Camera)ToLua.ToObject(L, 10);
 				UnityEngine.Graphics.DrawMeshInstanced(mesh13, submeshIndex13, material13, matrices13, count6, properties10, castShadows8, receiveShadows6, layer4, camera2);
-				result = 0;
+				return 0;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.DrawMeshInstanced");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.DrawMeshInstanced");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int DrawMeshInstancedIndirect(IntPtr L)
 	{
-		int result;
 		try
 		{
 			int num = LuaDLL.lua_gettop(L);
@@ -755,7 +744,7 @@ public class UnityEngine_GraphicsWrap
 				Bounds bounds = ToLua.ToBounds(L, 4);
 				UnityEngine.ComputeBuffer bufferWithArgs = (UnityEngine.ComputeBuffer)ToLua.ToObject(L, 5);
 				UnityEngine.Graphics.DrawMeshInstancedIndirect(mesh, submeshIndex, material, bounds, bufferWithArgs);
-				result = 0;
+				return 0;
 			}
 			else if (num == 6 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(int), typeof(UnityEngine.Material), typeof(UnityEngine.Bounds), typeof(UnityEngine.ComputeBuffer), typeof(int)))
 			{
@@ -769,7 +758,7 @@ public class UnityEngine_GraphicsWrap
 				// flag, the layer and the camera.
 				int argsOffset = (int)LuaDLL.lua_tonumber(L, 6);
 				UnityEngine.Graphics.DrawMeshInstancedIndirect(mesh2, submeshIndex2, material2, bounds2, bufferWithArgs2, argsOffset);
-				result = 0;
+				return 0;
 			}
 			else if (num == 7 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(int), typeof(UnityEngine.Material), typeof(UnityEngine.Bounds), typeof(UnityEngine.ComputeBuffer), typeof(int), typeof(UnityEngine.MaterialPropertyBlock)))
 			{
@@ -781,7 +770,7 @@ public class UnityEngine_GraphicsWrap
 				int argsOffset2 = (int)LuaDLL.lua_tonumber(L, 6);
 				UnityEngine.MaterialPropertyBlock properties = (UnityEngine.MaterialPropertyBlock)ToLua.ToObject(L, 7);
 				UnityEngine.Graphics.DrawMeshInstancedIndirect(mesh3, submeshIndex3, material3, bounds3, bufferWithArgs3, argsOffset2, properties);
-				result = 0;
+				return 0;
 			}
 			else if (num == 8 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(int), typeof(UnityEngine.Material), typeof(UnityEngine.Bounds), typeof(UnityEngine.ComputeBuffer), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(UnityEngine.Rendering.ShadowCastingMode)))
 			{
@@ -794,7 +783,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.MaterialPropertyBlock properties2 = (UnityEngine.MaterialPropertyBlock)ToLua.ToObject(L, 7);
 				UnityEngine.Rendering.ShadowCastingMode castShadows = (UnityEngine.Rendering.ShadowCastingMode)ToLua.ToObject(L, 8);
 				UnityEngine.Graphics.DrawMeshInstancedIndirect(mesh4, submeshIndex4, material4, bounds4, bufferWithArgs4, argsOffset3, properties2, castShadows);
-				result = 0;
+				return 0;
 			}
 			else if (num == 9 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(int), typeof(UnityEngine.Material), typeof(UnityEngine.Bounds), typeof(UnityEngine.ComputeBuffer), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(UnityEngine.Rendering.ShadowCastingMode), typeof(bool)))
 			{
@@ -808,7 +797,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Rendering.ShadowCastingMode castShadows2 = (UnityEngine.Rendering.ShadowCastingMode)ToLua.ToObject(L, 8);
 				bool receiveShadows = LuaDLL.lua_toboolean(L, 9);
 				UnityEngine.Graphics.DrawMeshInstancedIndirect(mesh5, submeshIndex5, material5, bounds5, bufferWithArgs5, argsOffset4, properties3, castShadows2, receiveShadows);
-				result = 0;
+				return 0;
 			}
 			else if (num == 10 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(int), typeof(UnityEngine.Material), typeof(UnityEngine.Bounds), typeof(UnityEngine.ComputeBuffer), typeof(int), typeof(UnityEngine.MaterialPropertyBlock), typeof(UnityEngine.Rendering.ShadowCastingMode), typeof(bool), typeof(int)))
 			{
@@ -823,7 +812,7 @@ public class UnityEngine_GraphicsWrap
 				bool receiveShadows2 = LuaDLL.lua_toboolean(L, 9);
 				int layer = (int)LuaDLL.lua_tonumber(L, 10);
 				UnityEngine.Graphics.DrawMeshInstancedIndirect(mesh6, submeshIndex6, material6, bounds6, bufferWithArgs6, argsOffset5, properties4, castShadows3, receiveShadows2, layer);
-				result = 0;
+				return 0;
 			}
 			else if (num == 11 && TypeChecker.CheckTypes(L, 1, new Type[]
 			{
@@ -852,24 +841,22 @@ public class UnityEngine_GraphicsWrap
 				int layer2 = (int)LuaDLL.lua_tonumber(L, 10);
 				UnityEngine.Camera camera = (UnityEngine.Camera)ToLua.ToObject(L, 11);
 				UnityEngine.Graphics.DrawMeshInstancedIndirect(mesh7, submeshIndex7, material7, bounds7, bufferWithArgs7, argsOffset6, properties5, castShadows4, receiveShadows3, layer2, camera);
-				result = 0;
+				return 0;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.DrawMeshInstancedIndirect");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.DrawMeshInstancedIndirect");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int DrawTexture(IntPtr L)
 	{
-		int result;
 		try
 		{
 			int num = LuaDLL.lua_gettop(L);
@@ -883,7 +870,7 @@ public class UnityEngine_GraphicsWrap
 				Rect screenRect = (Rect)ToLua.ToObject(L, 1);
 				UnityEngine.Texture texture = (UnityEngine.Texture)ToLua.ToObject(L, 2);
 				UnityEngine.Graphics.DrawTexture(screenRect, texture);
-				result = 0;
+				return 0;
 			}
 			else if (num == 3 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Rect), typeof(UnityEngine.Texture), typeof(UnityEngine.Material)))
 			{
@@ -891,7 +878,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Texture texture2 = (UnityEngine.Texture)ToLua.ToObject(L, 2);
 				UnityEngine.Material mat = (UnityEngine.Material)ToLua.ToObject(L, 3);
 				UnityEngine.Graphics.DrawTexture(screenRect2, texture2, mat);
-				result = 0;
+				return 0;
 			}
 			else if (num == 4 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Rect), typeof(UnityEngine.Texture), typeof(UnityEngine.Material), typeof(int)))
 			{
@@ -900,7 +887,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Material mat2 = (UnityEngine.Material)ToLua.ToObject(L, 3);
 				int pass = (int)LuaDLL.lua_tonumber(L, 4);
 				UnityEngine.Graphics.DrawTexture(screenRect3, texture3, mat2, pass);
-				result = 0;
+				return 0;
 			}
 			else if (num == 6 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Rect), typeof(UnityEngine.Texture), typeof(int), typeof(int), typeof(int), typeof(int)))
 			{
@@ -914,7 +901,7 @@ public class UnityEngine_GraphicsWrap
 				int topBorder = (int)LuaDLL.lua_tonumber(L, 5);
 				int bottomBorder = (int)LuaDLL.lua_tonumber(L, 6);
 				UnityEngine.Graphics.DrawTexture(screenRect4, texture4, leftBorder, rightBorder, topBorder, bottomBorder);
-				result = 0;
+				return 0;
 			}
 			else if (num == 7 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Rect), typeof(UnityEngine.Texture), typeof(UnityEngine.Rect), typeof(int), typeof(int), typeof(int), typeof(int)))
 			{
@@ -928,7 +915,7 @@ public class UnityEngine_GraphicsWrap
 				int topBorder2 = (int)LuaDLL.lua_tonumber(L, 6);
 				int bottomBorder2 = (int)LuaDLL.lua_tonumber(L, 7);
 				UnityEngine.Graphics.DrawTexture(screenRect5, texture5, sourceRect, leftBorder2, rightBorder2, topBorder2, bottomBorder2);
-				result = 0;
+				return 0;
 			}
 			else if (num == 7 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Rect), typeof(UnityEngine.Texture), typeof(int), typeof(int), typeof(int), typeof(int), typeof(UnityEngine.Material)))
 			{
@@ -940,7 +927,7 @@ public class UnityEngine_GraphicsWrap
 				int bottomBorder3 = (int)LuaDLL.lua_tonumber(L, 6);
 				UnityEngine.Material mat3 = (UnityEngine.Material)ToLua.ToObject(L, 7);
 				UnityEngine.Graphics.DrawTexture(screenRect6, texture6, leftBorder3, rightBorder3, topBorder3, bottomBorder3, mat3);
-				result = 0;
+				return 0;
 			}
 			else if (num == 8 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Rect), typeof(UnityEngine.Texture), typeof(UnityEngine.Rect), typeof(int), typeof(int), typeof(int), typeof(int), typeof(UnityEngine.Color)))
 			{
@@ -956,7 +943,7 @@ public class UnityEngine_GraphicsWrap
 				// Color goes through ToLua's Color converter instead of ToObject.
 				Color color = ToLua.ToColor(L, 8);
 				UnityEngine.Graphics.DrawTexture(screenRect7, texture7, sourceRect2, leftBorder4, rightBorder4, topBorder4, bottomBorder4, color);
-				result = 0;
+				return 0;
 			}
 			else if (num == 8 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Rect), typeof(UnityEngine.Texture), typeof(int), typeof(int), typeof(int), typeof(int), typeof(UnityEngine.Material), typeof(int)))
 			{
@@ -969,7 +956,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Material mat4 = (UnityEngine.Material)ToLua.ToObject(L, 7);
 				int pass2 = (int)LuaDLL.lua_tonumber(L, 8);
 				UnityEngine.Graphics.DrawTexture(screenRect8, texture8, leftBorder5, rightBorder5, topBorder5, bottomBorder5, mat4, pass2);
-				result = 0;
+				return 0;
 			}
 			else if (num == 8 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Rect), typeof(UnityEngine.Texture), typeof(UnityEngine.Rect), typeof(int), typeof(int), typeof(int), typeof(int), typeof(UnityEngine.Material)))
 			{
@@ -982,7 +969,7 @@ public class UnityEngine_GraphicsWrap
 				int bottomBorder6 = (int)LuaDLL.lua_tonumber(L, 7);
 				UnityEngine.Material mat5 = (UnityEngine.Material)ToLua.ToObject(L, 8);
 				UnityEngine.Graphics.DrawTexture(screenRect9, texture9, sourceRect3, leftBorder6, rightBorder6, topBorder6, bottomBorder6, mat5);
-				result = 0;
+				return 0;
 			}
 			else if (num == 9 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Rect), typeof(UnityEngine.Texture), typeof(UnityEngine.Rect), typeof(int), typeof(int), typeof(int), typeof(int), typeof(UnityEngine.Color), typeof(UnityEngine.Material)))
 			{
@@ -996,7 +983,7 @@ public class UnityEngine_GraphicsWrap
 				Color color2 = ToLua.ToColor(L, 8);
 				UnityEngine.Material mat6 = (UnityEngine.Material)ToLua.ToObject(L, 9);
 				UnityEngine.Graphics.DrawTexture(screenRect10, texture10, sourceRect4, leftBorder7, rightBorder7, topBorder7, bottomBorder7, color2, mat6);
-				result = 0;
+				return 0;
 			}
 			else if (num == 9 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Rect), typeof(UnityEngine.Texture), typeof(UnityEngine.Rect), typeof(int), typeof(int), typeof(int), typeof(int), typeof(UnityEngine.Material), typeof(int)))
 			{
@@ -1010,7 +997,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Material mat7 = (UnityEngine.Material)ToLua.ToObject(L, 8);
 				int pass3 = (int)LuaDLL.lua_tonumber(L, 9);
 				UnityEngine.Graphics.DrawTexture(screenRect11, texture11, sourceRect5, leftBorder8, rightBorder8, topBorder8, bottomBorder8, mat7, pass3);
-				result = 0;
+				return 0;
 			}
 			else if (num == 10 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Rect), typeof(UnityEngine.Texture), typeof(UnityEngine.Rect), typeof(int), typeof(int), typeof(int), typeof(int), typeof(UnityEngine.Color), typeof(UnityEngine.Material), typeof(int)))
 			{
@@ -1026,24 +1013,22 @@ public class UnityEngine_GraphicsWrap
 				// The pass number is the last slot and is truncated like the borders.
 				int pass4 = (int)LuaDLL.lua_tonumber(L, 10);
 				UnityEngine.Graphics.DrawTexture(screenRect12, texture12, sourceRect6, leftBorder9, rightBorder9, topBorder9, bottomBorder9, color3, mat8, pass4);
-				result = 0;
+				return 0;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.DrawTexture");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.DrawTexture");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int ExecuteCommandBuffer(IntPtr L)
 	{
-		int result;
 		try
 		{
 			// Exactly one argument is required, and CheckArgsCount rejects any other count.
@@ -1051,19 +1036,17 @@ public class UnityEngine_GraphicsWrap
 			ToLua.CheckArgsCount(L, 1);
 			UnityEngine.Rendering.CommandBuffer buffer = (UnityEngine.Rendering.CommandBuffer)ToLua.CheckObject(L, 1, typeof(UnityEngine.Rendering.CommandBuffer));
 			UnityEngine.Graphics.ExecuteCommandBuffer(buffer);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int Blit(IntPtr L)
 	{
-		int result;
 		try
 		{
 			int num = LuaDLL.lua_gettop(L);
@@ -1074,14 +1057,14 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Texture source = (UnityEngine.Texture)ToLua.ToObject(L, 1);
 				UnityEngine.Material mat = (UnityEngine.Material)ToLua.ToObject(L, 2);
 				UnityEngine.Graphics.Blit(source, mat);
-				result = 0;
+				return 0;
 			}
 			else if (num == 2 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Texture), typeof(UnityEngine.RenderTexture)))
 			{
 				UnityEngine.Texture source2 = (UnityEngine.Texture)ToLua.ToObject(L, 1);
 				UnityEngine.RenderTexture dest = (UnityEngine.RenderTexture)ToLua.ToObject(L, 2);
 				UnityEngine.Graphics.Blit(source2, dest);
-				result = 0;
+				return 0;
 			}
 			else if (num == 3 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Texture), typeof(UnityEngine.Material), typeof(int)))
 			{
@@ -1092,7 +1075,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Material mat2 = (UnityEngine.Material)ToLua.ToObject(L, 2);
 				int pass = (int)LuaDLL.lua_tonumber(L, 3);
 				UnityEngine.Graphics.Blit(source3, mat2, pass);
-				result = 0;
+				return 0;
 			}
 			else if (num == 3 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Texture), typeof(UnityEngine.RenderTexture), typeof(UnityEngine.Material)))
 			{
@@ -1100,7 +1083,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.RenderTexture dest2 = (UnityEngine.RenderTexture)ToLua.ToObject(L, 2);
 				UnityEngine.Material mat3 = (UnityEngine.Material)ToLua.ToObject(L, 3);
 				UnityEngine.Graphics.Blit(source4, dest2, mat3);
-				result = 0;
+				return 0;
 			}
 			else if (num == 4 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Texture), typeof(UnityEngine.RenderTexture), typeof(UnityEngine.Material), typeof(int)))
 			{
@@ -1109,24 +1092,22 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Material mat4 = (UnityEngine.Material)ToLua.ToObject(L, 3);
 				int pass2 = (int)LuaDLL.lua_tonumber(L, 4);
 				UnityEngine.Graphics.Blit(source5, dest3, mat4, pass2);
-				result = 0;
+				return 0;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.Blit");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.Blit");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int BlitMultiTap(IntPtr L)
 	{
-		int result;
 		try
 		{
 			// There is no overload table here, unlike the other entry points. Slots 1 to 3 are
@@ -1142,21 +1123,19 @@ public class UnityEngine_GraphicsWrap
 			// offsets and a call with exactly 3 arguments passes a count of 0.
 			UnityEngine.Vector2[] offsets = ToLua.CheckParamsObject<UnityEngine.Vector2>(L, 4, num - 3);
 			UnityEngine.Graphics.BlitMultiTap(source, dest, mat, offsets);
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
 			// A wrong type in slots 1 to 3, or an offset that is not a Vector2, ends here as a Lua
 			// error.
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int SetRandomWriteTarget(IntPtr L)
 	{
-		int result;
 		try
 		{
 			int num = LuaDLL.lua_gettop(L);
@@ -1167,14 +1146,14 @@ public class UnityEngine_GraphicsWrap
 				int index = (int)LuaDLL.lua_tonumber(L, 1);
 				UnityEngine.ComputeBuffer uav = (UnityEngine.ComputeBuffer)ToLua.ToObject(L, 2);
 				UnityEngine.Graphics.SetRandomWriteTarget(index, uav);
-				result = 0;
+				return 0;
 			}
 			else if (num == 2 && TypeChecker.CheckTypes(L, 1, typeof(int), typeof(UnityEngine.RenderTexture)))
 			{
 				int index2 = (int)LuaDLL.lua_tonumber(L, 1);
 				UnityEngine.RenderTexture uav2 = (UnityEngine.RenderTexture)ToLua.ToObject(L, 2);
 				UnityEngine.Graphics.SetRandomWriteTarget(index2, uav2);
-				result = 0;
+				return 0;
 			}
 			else if (num == 3 && TypeChecker.CheckTypes(L, 1, typeof(int), typeof(UnityEngine.ComputeBuffer), typeof(bool)))
 			{
@@ -1182,42 +1161,38 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.ComputeBuffer uav3 = (UnityEngine.ComputeBuffer)ToLua.ToObject(L, 2);
 				bool preserveCounterValue = LuaDLL.lua_toboolean(L, 3);
 				UnityEngine.Graphics.SetRandomWriteTarget(index3, uav3, preserveCounterValue);
-				result = 0;
+				return 0;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.SetRandomWriteTarget");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.SetRandomWriteTarget");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int ClearRandomWriteTargets(IntPtr L)
 	{
-		int result;
 		try
 		{
 			// The engine call takes no arguments, so passing any argument makes the call fail.
 			ToLua.CheckArgsCount(L, 0);
 			UnityEngine.Graphics.ClearRandomWriteTargets();
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int SetRenderTarget(IntPtr L)
 	{
-		int result;
 		try
 		{
 			int num = LuaDLL.lua_gettop(L);
@@ -1228,20 +1203,20 @@ public class UnityEngine_GraphicsWrap
 			{
 				RenderTargetSetup setup = (RenderTargetSetup)ToLua.ToObject(L, 1);
 				UnityEngine.Graphics.SetRenderTarget(setup);
-				result = 0;
+				return 0;
 			}
 			else if (num == 1 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.RenderTexture)))
 			{
 				UnityEngine.RenderTexture rt = (UnityEngine.RenderTexture)ToLua.ToObject(L, 1);
 				UnityEngine.Graphics.SetRenderTarget(rt);
-				result = 0;
+				return 0;
 			}
 			else if (num == 2 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.RenderBuffer), typeof(UnityEngine.RenderBuffer)))
 			{
 				RenderBuffer colorBuffer = (RenderBuffer)ToLua.ToObject(L, 1);
 				RenderBuffer depthBuffer = (RenderBuffer)ToLua.ToObject(L, 2);
 				UnityEngine.Graphics.SetRenderTarget(colorBuffer, depthBuffer);
-				result = 0;
+				return 0;
 			}
 			else if (num == 2 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.RenderBuffer[]), typeof(UnityEngine.RenderBuffer)))
 			{
@@ -1250,7 +1225,7 @@ public class UnityEngine_GraphicsWrap
 				RenderBuffer[] colorBuffer2 = ToLua.CheckObjectArray<RenderBuffer>(L, 1);
 				RenderBuffer depthBuffer2 = (RenderBuffer)ToLua.ToObject(L, 2);
 				UnityEngine.Graphics.SetRenderTarget(colorBuffer2, depthBuffer2);
-				result = 0;
+				return 0;
 			}
 			else if (num == 2 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.RenderTexture), typeof(int)))
 			{
@@ -1259,7 +1234,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.RenderTexture rt2 = (UnityEngine.RenderTexture)ToLua.ToObject(L, 1);
 				int mip = (int)LuaDLL.lua_tonumber(L, 2);
 				UnityEngine.Graphics.SetRenderTarget(rt2, mip);
-				result = 0;
+				return 0;
 			}
 			else if (num == 3 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.RenderTexture), typeof(int), typeof(UnityEngine.CubemapFace)))
 			{
@@ -1268,7 +1243,7 @@ public class UnityEngine_GraphicsWrap
 				// CubemapFace is unboxed from ToObject after the type check accepted slot 3.
 				CubemapFace face = (CubemapFace)ToLua.ToObject(L, 3);
 				UnityEngine.Graphics.SetRenderTarget(rt3, mipLevel, face);
-				result = 0;
+				return 0;
 			}
 			else if (num == 3 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.RenderBuffer), typeof(UnityEngine.RenderBuffer), typeof(int)))
 			{
@@ -1276,7 +1251,7 @@ public class UnityEngine_GraphicsWrap
 				RenderBuffer depthBuffer3 = (RenderBuffer)ToLua.ToObject(L, 2);
 				int mipLevel2 = (int)LuaDLL.lua_tonumber(L, 3);
 				UnityEngine.Graphics.SetRenderTarget(colorBuffer3, depthBuffer3, mipLevel2);
-				result = 0;
+				return 0;
 			}
 			else if (num == 4 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.RenderTexture), typeof(int), typeof(UnityEngine.CubemapFace), typeof(int)))
 			{
@@ -1288,7 +1263,7 @@ public class UnityEngine_GraphicsWrap
 				// Slot 4 is passed as the depth slice.
 				int depthSlice = (int)LuaDLL.lua_tonumber(L, 4);
 				UnityEngine.Graphics.SetRenderTarget(rt4, mipLevel3, face2, depthSlice);
-				result = 0;
+				return 0;
 			}
 			else if (num == 4 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.RenderBuffer), typeof(UnityEngine.RenderBuffer), typeof(int), typeof(UnityEngine.CubemapFace)))
 			{
@@ -1297,7 +1272,7 @@ public class UnityEngine_GraphicsWrap
 				int mipLevel4 = (int)LuaDLL.lua_tonumber(L, 3);
 				CubemapFace face3 = (CubemapFace)ToLua.ToObject(L, 4);
 				UnityEngine.Graphics.SetRenderTarget(colorBuffer4, depthBuffer4, mipLevel4, face3);
-				result = 0;
+				return 0;
 			}
 			else if (num == 5 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.RenderBuffer), typeof(UnityEngine.RenderBuffer), typeof(int), typeof(UnityEngine.CubemapFace), typeof(int)))
 			{
@@ -1307,24 +1282,22 @@ public class UnityEngine_GraphicsWrap
 				CubemapFace face4 = (CubemapFace)ToLua.ToObject(L, 4);
 				int depthSlice2 = (int)LuaDLL.lua_tonumber(L, 5);
 				UnityEngine.Graphics.SetRenderTarget(colorBuffer5, depthBuffer5, mipLevel5, face4, depthSlice2);
-				result = 0;
+				return 0;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.SetRenderTarget");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.SetRenderTarget");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int CopyTexture(IntPtr L)
 	{
-		int result;
 		try
 		{
 			int num = LuaDLL.lua_gettop(L);
@@ -1335,7 +1308,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Texture src = (UnityEngine.Texture)ToLua.ToObject(L, 1);
 				UnityEngine.Texture dst = (UnityEngine.Texture)ToLua.ToObject(L, 2);
 				UnityEngine.Graphics.CopyTexture(src, dst);
-				result = 0;
+				return 0;
 			}
 			else if (num == 4 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Texture), typeof(int), typeof(UnityEngine.Texture), typeof(int)))
 			{
@@ -1346,7 +1319,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Texture dst2 = (UnityEngine.Texture)ToLua.ToObject(L, 3);
 				int dst2Element = (int)LuaDLL.lua_tonumber(L, 4);
 				UnityEngine.Graphics.CopyTexture(src2, src2Element, dst2, dst2Element);
-				result = 0;
+				return 0;
 			}
 			else if (num == 6 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Texture), typeof(int), typeof(int), typeof(UnityEngine.Texture), typeof(int), typeof(int)))
 			{
@@ -1357,7 +1330,7 @@ public class UnityEngine_GraphicsWrap
 				int dst3Element = (int)LuaDLL.lua_tonumber(L, 5);
 				int dst3Mip = (int)LuaDLL.lua_tonumber(L, 6);
 				UnityEngine.Graphics.CopyTexture(src3, src3Element, src3Mip, dst3, dst3Element, dst3Mip);
-				result = 0;
+				return 0;
 			}
 			else if (num == 12 && TypeChecker.CheckTypes(L, 1, new Type[]
 			{
@@ -1393,24 +1366,22 @@ public class UnityEngine_GraphicsWrap
 				int dstX = (int)LuaDLL.lua_tonumber(L, 11);
 				int dstY = (int)LuaDLL.lua_tonumber(L, 12);
 				UnityEngine.Graphics.CopyTexture(src4, src4Element, src4Mip, srcX, srcY, srcWidth, srcHeight, dst4, dst4Element, dst4Mip, dstX, dstY);
-				result = 0;
+				return 0;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.CopyTexture");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.CopyTexture");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int ConvertTexture(IntPtr L)
 	{
-		int result;
 		try
 		{
 			int num = LuaDLL.lua_gettop(L);
@@ -1422,7 +1393,7 @@ public class UnityEngine_GraphicsWrap
 				// returns 1.
 				bool ret = UnityEngine.Graphics.ConvertTexture(src, dst);
 				LuaDLL.lua_pushboolean(L, ret);
-				result = 1;
+				return 1;
 			}
 			else if (num == 4 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Texture), typeof(int), typeof(UnityEngine.Texture), typeof(int)))
 			{
@@ -1434,24 +1405,22 @@ public class UnityEngine_GraphicsWrap
 				int destElement = (int)LuaDLL.lua_tonumber(L, 4);
 				bool ret2 = UnityEngine.Graphics.ConvertTexture(src2, sourceElement, dst2, destElement);
 				LuaDLL.lua_pushboolean(L, ret2);
-				result = 1;
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.ConvertTexture");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.ConvertTexture");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int DrawMeshNow(IntPtr L)
 	{
-		int result;
 		try
 		{
 			int num = LuaDLL.lua_gettop(L);
@@ -1462,7 +1431,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Mesh mesh = (UnityEngine.Mesh)ToLua.ToObject(L, 1);
 				UnityEngine.Matrix4x4 matrix = (UnityEngine.Matrix4x4)ToLua.ToObject(L, 2);
 				UnityEngine.Graphics.DrawMeshNow(mesh, matrix);
-				result = 0;
+				return 0;
 			}
 			else if (num == 3 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Matrix4x4), typeof(int)))
 			{
@@ -1470,7 +1439,7 @@ public class UnityEngine_GraphicsWrap
 				UnityEngine.Matrix4x4 matrix2 = (UnityEngine.Matrix4x4)ToLua.ToObject(L, 2);
 				int materialIndex = (int)LuaDLL.lua_tonumber(L, 3);
 				UnityEngine.Graphics.DrawMeshNow(mesh2, matrix2, materialIndex);
-				result = 0;
+				return 0;
 			}
 			else if (num == 3 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion)))
 			{
@@ -1478,7 +1447,7 @@ public class UnityEngine_GraphicsWrap
 				Vector3 position = ToLua.ToVector3(L, 2);
 				Quaternion rotation = ToLua.ToQuaternion(L, 3);
 				UnityEngine.Graphics.DrawMeshNow(mesh3, position, rotation);
-				result = 0;
+				return 0;
 			}
 			else if (num == 4 && TypeChecker.CheckTypes(L, 1, typeof(UnityEngine.Mesh), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(int)))
 			{
@@ -1487,76 +1456,68 @@ public class UnityEngine_GraphicsWrap
 				Quaternion rotation2 = ToLua.ToQuaternion(L, 3);
 				int materialIndex2 = (int)LuaDLL.lua_tonumber(L, 4);
 				UnityEngine.Graphics.DrawMeshNow(mesh4, position2, rotation2, materialIndex2);
-				result = 0;
+				return 0;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.DrawMeshNow");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Graphics.DrawMeshNow");
 			}
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_activeColorBuffer(IntPtr L)
 	{
-		int result;
 		try
 		{
 			// The RenderBuffer is pushed with PushValue as a value. This field has no setter, so
 			// Lua can read it but not assign it.
 			ToLua.PushValue(L, UnityEngine.Graphics.activeColorBuffer);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_activeDepthBuffer(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.PushValue(L, UnityEngine.Graphics.activeDepthBuffer);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_activeTier(IntPtr L)
 	{
-		int result;
 		try
 		{
 			// The tier enum is pushed with Push; set_activeTier reads it back with CheckObject as
 			// a GraphicsTier.
 			ToLua.Push(L, UnityEngine.Graphics.activeTier);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_activeTier(IntPtr L)
 	{
-		int result;
 		try
 		{
 			// The new value is read from slot 2, not slot 1. In a property assignment, slot 1
@@ -1564,12 +1525,11 @@ public class UnityEngine_GraphicsWrap
 			// CheckObject rejects a value in slot 2 that is not a GraphicsTier.
 			GraphicsTier activeTier = (GraphicsTier)ToLua.CheckObject(L, 2, typeof(GraphicsTier));
 			UnityEngine.Graphics.activeTier = activeTier;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 }
