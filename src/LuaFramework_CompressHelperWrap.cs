@@ -61,7 +61,7 @@ public class LuaFramework_CompressHelperWrap
 			System.String[] arg1 = LuaInterface.ToLua.CheckStringArray(L, 2);
 			System.String arg2 = LuaInterface.ToLua.CheckString(L, 3);
 			// The fourth argument is read as a 64-bit integer to match the Int64 parameter.
-			System.Int64 arg3 = (System.Int64)LuaInterface.LuaDLL.tolua_checkint64(L, 4);
+			System.Int64 arg3 = LuaInterface.LuaDLL.tolua_checkint64(L, 4);
 			LuaFramework.CompressHelper.Compress(arg0, arg1, arg2, arg3);
 			return 0;
 		}

@@ -87,7 +87,7 @@ public class LuaFramework_LuaOverClickListenerWrap
 			o = ToLua.ToObject(L, 1);
 			LuaFramework.LuaOverClickListener obj = (LuaFramework.LuaOverClickListener)o;
 			LuaFramework.LuaOverClickListener.VoidDelegate ret = obj.onClick;
-			ToLua.Push(L, (Delegate)ret);
+			ToLua.Push(L, ret);
 			return 1;
 		}
 		catch (Exception e)

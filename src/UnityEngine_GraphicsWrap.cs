@@ -1113,11 +1113,10 @@ public class UnityEngine_GraphicsWrap
 			// There is no overload table here, unlike the other entry points. Slots 1 to 3 are
 			// checked in fixed order and everything after them is variable-length.
 			int num = LuaDLL.lua_gettop(L);
-			// Each fixed slot is checked against its own type. The casts through object do not
-			// change the value.
-			UnityEngine.Texture source = (UnityEngine.Texture)((object)ToLua.CheckUnityObject(L, 1, typeof(UnityEngine.Texture)));
-			UnityEngine.RenderTexture dest = (UnityEngine.RenderTexture)((object)ToLua.CheckUnityObject(L, 2, typeof(UnityEngine.RenderTexture)));
-			UnityEngine.Material mat = (UnityEngine.Material)((object)ToLua.CheckUnityObject(L, 3, typeof(UnityEngine.Material)));
+			// Each fixed slot is checked against its own type.
+			UnityEngine.Texture source = (UnityEngine.Texture)ToLua.CheckUnityObject(L, 1, typeof(UnityEngine.Texture));
+			UnityEngine.RenderTexture dest = (UnityEngine.RenderTexture)ToLua.CheckUnityObject(L, 2, typeof(UnityEngine.RenderTexture));
+			UnityEngine.Material mat = (UnityEngine.Material)ToLua.CheckUnityObject(L, 3, typeof(UnityEngine.Material));
 			// Every argument after the third is collected as a Vector2 offset. The count passed is
 			// the stack size minus the three fixed slots, so a call with 6 arguments yields 3
 			// offsets and a call with exactly 3 arguments passes a count of 0.
