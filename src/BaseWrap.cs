@@ -14,10 +14,10 @@ public class BaseWrap
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
-			UnityEngine.Object obj = (UnityEngine.Object)LuaInterface.ToLua.ToObject(L, 1);
-			UnityEngine.Object lhs = (UnityEngine.Object)LuaInterface.ToLua.ToObject(L, 2);
+			UnityEngine.Object arg0 = (UnityEngine.Object)LuaInterface.ToLua.ToObject(L, 1);
+			UnityEngine.Object arg1 = (UnityEngine.Object)LuaInterface.ToLua.ToObject(L, 2);
 			// Uses Unity's overloaded equality, so a destroyed object compares equal to nil.
-			bool o = lhs == obj;
+			bool o = arg0 == arg1;
 			LuaInterface.LuaDLL.lua_pushboolean(L, o);
 			return 1;
 		}
