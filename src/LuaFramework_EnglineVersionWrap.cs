@@ -10,8 +10,8 @@ public class LuaFramework_EnglineVersionWrap
 	public static void Register(LuaState L)
 	{
 		L.BeginClass(typeof(LuaFramework.EnglineVersion), typeof(System.Object));
-		L.RegFunction("New", new LuaCSFunction(_CreateLuaFramework_EnglineVersion));
-		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
+		L.RegFunction("New", _CreateLuaFramework_EnglineVersion);
+		L.RegFunction("__tostring", ToLua.op_ToString);
 		// Each constant is registered as a double because Lua numbers are doubles; VER_n always
 		// carries the value n.
 		L.RegConstant("VER_1", 1.0);

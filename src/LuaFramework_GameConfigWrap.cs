@@ -10,24 +10,24 @@ public class LuaFramework_GameConfigWrap
 	public static void Register(LuaState L)
 	{
 		L.BeginClass(typeof(LuaFramework.GameConfig), typeof(System.Object));
-		L.RegFunction("Init", new LuaCSFunction(Init));
-		L.RegFunction("Load", new LuaCSFunction(Load));
-		L.RegFunction("LoadRemoteConfig", new LuaCSFunction(LoadRemoteConfig));
-		L.RegFunction("ParseConfig", new LuaCSFunction(ParseConfig));
-		L.RegFunction("Finish", new LuaCSFunction(Finish));
-		L.RegFunction("SetValue", new LuaCSFunction(SetValue));
-		L.RegFunction("GetValue", new LuaCSFunction(GetValue));
-		L.RegFunction("WriteVersion", new LuaCSFunction(WriteVersion));
-		L.RegFunction("ReadLocalVersion", new LuaCSFunction(ReadLocalVersion));
-		L.RegFunction("IsPackChange", new LuaCSFunction(IsPackChange));
-		L.RegFunction("IsAppChange", new LuaCSFunction(IsAppChange));
-		L.RegFunction("GetAppUrl", new LuaCSFunction(GetAppUrl));
-		L.RegFunction("FindCustomString", new LuaCSFunction(FindCustomString));
-		L.RegFunction("New", new LuaCSFunction(_CreateLuaFramework_GameConfig));
-		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
+		L.RegFunction("Init", Init);
+		L.RegFunction("Load", Load);
+		L.RegFunction("LoadRemoteConfig", LoadRemoteConfig);
+		L.RegFunction("ParseConfig", ParseConfig);
+		L.RegFunction("Finish", Finish);
+		L.RegFunction("SetValue", SetValue);
+		L.RegFunction("GetValue", GetValue);
+		L.RegFunction("WriteVersion", WriteVersion);
+		L.RegFunction("ReadLocalVersion", ReadLocalVersion);
+		L.RegFunction("IsPackChange", IsPackChange);
+		L.RegFunction("IsAppChange", IsAppChange);
+		L.RegFunction("GetAppUrl", GetAppUrl);
+		L.RegFunction("FindCustomString", FindCustomString);
+		L.RegFunction("New", _CreateLuaFramework_GameConfig);
+		L.RegFunction("__tostring", ToLua.op_ToString);
 		// Instance is read and written as a static field, so assigning it from Lua replaces the
 		// object every later C# and Lua caller sees.
-		L.RegVar("Instance", new LuaCSFunction(get_Instance), new LuaCSFunction(set_Instance));
+		L.RegVar("Instance", get_Instance, set_Instance);
 		L.EndClass();
 	}
 

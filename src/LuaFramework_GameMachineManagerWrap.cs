@@ -10,9 +10,9 @@ public class LuaFramework_GameMachineManagerWrap
 	public static void Register(LuaState L)
 	{
 		L.BeginClass(typeof(LuaFramework.GameMachineManager), typeof(Manager));
-		L.RegFunction("CreateMachine", new LuaCSFunction(CreateMachine));
-		L.RegFunction("__eq", new LuaCSFunction(op_Equality));
-		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
+		L.RegFunction("CreateMachine", CreateMachine);
+		L.RegFunction("__eq", op_Equality);
+		L.RegFunction("__tostring", ToLua.op_ToString);
 		L.EndClass();
 	}
 

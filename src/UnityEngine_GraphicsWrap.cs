@@ -16,33 +16,33 @@ public class UnityEngine_GraphicsWrap
 		// System.Object is given as the base type, so the Lua class inherits only generic object
 		// behaviour.
 		L.BeginClass(typeof(UnityEngine.Graphics), typeof(System.Object), null);
-		L.RegFunction("DrawMesh", new LuaCSFunction(UnityEngine_GraphicsWrap.DrawMesh));
-		L.RegFunction("DrawProcedural", new LuaCSFunction(UnityEngine_GraphicsWrap.DrawProcedural));
-		L.RegFunction("DrawProceduralIndirect", new LuaCSFunction(UnityEngine_GraphicsWrap.DrawProceduralIndirect));
-		L.RegFunction("DrawMeshInstanced", new LuaCSFunction(UnityEngine_GraphicsWrap.DrawMeshInstanced));
-		L.RegFunction("DrawMeshInstancedIndirect", new LuaCSFunction(UnityEngine_GraphicsWrap.DrawMeshInstancedIndirect));
-		L.RegFunction("DrawTexture", new LuaCSFunction(UnityEngine_GraphicsWrap.DrawTexture));
-		L.RegFunction("ExecuteCommandBuffer", new LuaCSFunction(UnityEngine_GraphicsWrap.ExecuteCommandBuffer));
-		L.RegFunction("Blit", new LuaCSFunction(UnityEngine_GraphicsWrap.Blit));
-		L.RegFunction("BlitMultiTap", new LuaCSFunction(UnityEngine_GraphicsWrap.BlitMultiTap));
-		L.RegFunction("SetRandomWriteTarget", new LuaCSFunction(UnityEngine_GraphicsWrap.SetRandomWriteTarget));
-		L.RegFunction("ClearRandomWriteTargets", new LuaCSFunction(UnityEngine_GraphicsWrap.ClearRandomWriteTargets));
-		L.RegFunction("SetRenderTarget", new LuaCSFunction(UnityEngine_GraphicsWrap.SetRenderTarget));
-		L.RegFunction("CopyTexture", new LuaCSFunction(UnityEngine_GraphicsWrap.CopyTexture));
-		L.RegFunction("ConvertTexture", new LuaCSFunction(UnityEngine_GraphicsWrap.ConvertTexture));
-		L.RegFunction("DrawMeshNow", new LuaCSFunction(UnityEngine_GraphicsWrap.DrawMeshNow));
+		L.RegFunction("DrawMesh", DrawMesh);
+		L.RegFunction("DrawProcedural", DrawProcedural);
+		L.RegFunction("DrawProceduralIndirect", DrawProceduralIndirect);
+		L.RegFunction("DrawMeshInstanced", DrawMeshInstanced);
+		L.RegFunction("DrawMeshInstancedIndirect", DrawMeshInstancedIndirect);
+		L.RegFunction("DrawTexture", DrawTexture);
+		L.RegFunction("ExecuteCommandBuffer", ExecuteCommandBuffer);
+		L.RegFunction("Blit", Blit);
+		L.RegFunction("BlitMultiTap", BlitMultiTap);
+		L.RegFunction("SetRandomWriteTarget", SetRandomWriteTarget);
+		L.RegFunction("ClearRandomWriteTargets", ClearRandomWriteTargets);
+		L.RegFunction("SetRenderTarget", SetRenderTarget);
+		L.RegFunction("CopyTexture", CopyTexture);
+		L.RegFunction("ConvertTexture", ConvertTexture);
+		L.RegFunction("DrawMeshNow", DrawMeshNow);
 		// Lua's New maps to the constructor wrapper, which accepts no arguments.
-		L.RegFunction("New", new LuaCSFunction(UnityEngine_GraphicsWrap._CreateUnityEngine_Graphics));
+		L.RegFunction("New", _CreateUnityEngine_Graphics);
 		// __tostring uses the generic ToLua conversion, so converting the class or an instance to
 		// a string goes through its ToString.
-		L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
+		L.RegFunction("__tostring", ToLua.op_ToString);
 		// Passing null as the setter makes the field read-only from Lua, and assigning to it does
 		// not reach the engine.
-		L.RegVar("activeColorBuffer", new LuaCSFunction(UnityEngine_GraphicsWrap.get_activeColorBuffer), null);
-		L.RegVar("activeDepthBuffer", new LuaCSFunction(UnityEngine_GraphicsWrap.get_activeDepthBuffer), null);
+		L.RegVar("activeColorBuffer", get_activeColorBuffer, null);
+		L.RegVar("activeDepthBuffer", get_activeDepthBuffer, null);
 		// activeTier is the only field with a setter; set_activeTier shows which slot the assigned
 		// value is read from.
-		L.RegVar("activeTier", new LuaCSFunction(UnityEngine_GraphicsWrap.get_activeTier), new LuaCSFunction(UnityEngine_GraphicsWrap.set_activeTier));
+		L.RegVar("activeTier", get_activeTier, set_activeTier);
 		L.EndClass();
 	}
 
